@@ -2,22 +2,15 @@ using UnityEngine;
 using Xunit;
 
 public class TitleTests : GameTest {
-	[Fact]
-	public void ClickOnTitleShowsPlayButton ()
+	[Theory]
+	[InlineData (0, true)]
+	[InlineData (6, false)]
+	public void ClickOnTitleShowsPlayButton (float x, bool onTitle)
 	{
 		StartScene title = Scenes.Title ();
-		Scenes.Click (new Vector3 (0, 0, 0));
-		Assert.True (title.nextObj.activeSelf);
-		Assert.False (title.thisObj.activeSelf);
-	}
-
-	[Fact]
-	public void ClickBesideTitleChangesNothing ()
-	{
-		StartScene title = Scenes.Title ();
-		Scenes.Click (new Vector3 (6, 0, 0));
-		Assert.False (title.nextObj.activeSelf);
-		Assert.True (title.thisObj.activeSelf);
+		Scenes.Click (new Vector3 (x, 0, 0));
+		Assert.Equal (onTitle, title.nextObj.activeSelf);
+		Assert.Equal (!onTitle, title.thisObj.activeSelf);
 	}
 
 	[Theory]
