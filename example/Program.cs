@@ -44,7 +44,7 @@ public class Program {
 			Console.WriteLine (standing.name + " stands at " + standing.transform.localPosition);
 		}
 		AudioSource music = result.GetComponent<AudioSource> ();
-		Console.WriteLine ("music playing: " + music.isPlaying + "; home button shown: " + result.homeButton.activeSelf + "; particles shown: " + result.particleSystem.activeSelf);
+		Console.WriteLine ("music playing: " + music.isPlaying + " (" + music.time.ToString ("F2") + " s in); home button shown: " + result.homeButton.activeSelf + "; particles shown: " + result.particleSystem.activeSelf);
 
 		fourthScnarioAnimFunc digits = result.GetComponent<fourthScnarioAnimFunc> ();
 		foreach (string animationEvent in new[] { "DigitAnimStart", "NextAnimFuncActive", "AppearHomeBtn", "MusicPlay", "MyAudio" }) {

@@ -64,7 +64,7 @@ public GameObject particleSystem,homeButton;
 			d1.GetComponent<Animator>().enabled = true;
 			taaj.transform.localPosition = pos3;
 			taaj.SetActive(true);
-			if (AppController.isMusic) {
+			if (AppController.isMusic && !sceneEnded) {
 				GetComponent<AudioSource>().Play();
 			}
 			sceneEnded = true;
@@ -77,7 +77,7 @@ public GameObject particleSystem,homeButton;
 			d3.GetComponent<Animator>().enabled = true;
 			taaj.transform.localPosition = pos1;
 			taaj.SetActive(true);
-			if (AppController.isMusic) {
+			if (AppController.isMusic && !sceneEnded) {
 				GetComponent<AudioSource>().Play();
 			}
 			sceneEnded = true;
@@ -91,7 +91,7 @@ public GameObject particleSystem,homeButton;
 			d2.GetComponent<Animator>().enabled = true;
 			taaj.transform.localPosition = pos2;
 			taaj.SetActive(true);
-			if (AppController.isMusic) {
+			if (AppController.isMusic && !sceneEnded) {
 				GetComponent<AudioSource>().Play();
 			}
 			sceneEnded = true;

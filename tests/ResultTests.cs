@@ -38,6 +38,7 @@ public class ResultTests : GameTest {
 			PlayerLoop.Step ();
 		}
 		Assert.True (result.homeButton.activeSelf && result.particleSystem.activeSelf);
+		Assert.InRange (result.GetComponent<AudioSource> ().time, 2f, 2.2f);
 	}
 
 	// Each seed makes Random pick one winning slot: the rivals take the other two, in turn.

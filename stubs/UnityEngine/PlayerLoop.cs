@@ -10,7 +10,7 @@ namespace UnityEngine {
 		internal static List<GameObject> objects = new List<GameObject> ();
 		internal static List<GameObject> destroyed = new List<GameObject> ();
 		static List<(MonoBehaviour script, string methodName, float time)> invokes = new List<(MonoBehaviour, string, float)> ();
-		static float time;
+		internal static float time;
 
 		// The mouse goes down at this screen point in the next frame.
 		public static void Press (Vector3 screenPoint)
