@@ -5,7 +5,7 @@ using UnityEngine;
 /// places the holder from inspector values.
 /// </summary>
 public class girlsJewelry : MonoBehaviour {
-	GameObject[] des;
+	GameObject[] mainItems;
 	GameObject mainObj;
 	GameObject mainobj1;
 	public Vector3 necklaceScale,mobileScale,crowScale,brelateSacle,hairPinScale,ear1Scale,ear2Scale;
@@ -52,10 +52,10 @@ public class girlsJewelry : MonoBehaviour {
 		if (AppController.isbraslate) {
 			// Destroy takes effect at the end of the frame, so later blocks in this call can still
 			// use mainObj.
-			des = GameObject.FindGameObjectsWithTag ("mainItem");
-			for (int i=0; i<des.Length; i++)
+			mainItems = GameObject.FindGameObjectsWithTag ("mainItem");
+			for (int i=0; i<mainItems.Length; i++)
 			{
-				Destroy(des[i]);
+				Destroy(mainItems[i]);
 			}
 		}
 		if (AppController.isHairPin) {
